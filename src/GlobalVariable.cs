@@ -13,7 +13,7 @@ namespace FileManagerGlobal_Library
             public static string ClientApplicationName = "FileManager_Client.PresentationLayer.exe";
             /// <summary>
             /// 921600 bytes is 900 * 1024, so a 2 MB file is sent as three blocks: two full ones
-            /// and a last one of 190,152 bytes.
+            /// and a last one of 253,952 bytes.
             /// </summary>
             public static int DownloadBlockSize = 921600;// 900kb;
             public static int UploadBlockSize = 921600;// 900kb;
